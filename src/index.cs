@@ -288,6 +288,20 @@ namespace VelsaRix {
             [System.Runtime.InteropServices.In] int nOffset, 
             [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct), 
             System.Runtime.InteropServices.Out] out object pObjectsArray);
+
+        public virtual extern event _ICMapGeoControlEvents_MouseActionEventHandler MouseAction;
+
+        public virtual extern event _ICMapGeoControlEvents_SelfDrawEventHandler SelfDraw;
+
+        public virtual extern event _ICMapGeoControlEvents_ViewChangedEventHandler ViewChanged;
+
+        public virtual extern event _ICMapGeoControlEvents_AntigroundingEventHandler Antigrounding;
+
+        public virtual extern event _ICMapGeoControlEvents_KeyActionEventHandler KeyAction;
+
+        public virtual extern event _ICMapGeoControlEvents_FrameActionEventHandler FrameAction;
+
+        public virtual extern event _ICMapGeoControlEvents_NotifyEventHandler Notify;
     }
 
     [System.Runtime.InteropServices.ComImport]
@@ -304,5 +318,7 @@ namespace VelsaRix {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(3)]
         public virtual extern void Cancel();
+
+        public virtual extern event _IFindInGeoDatabaseEvents_ActionEventHandler Action;
     }
 }

@@ -18,6 +18,45 @@ namespace VelsaRix
 
     #endregion 结构体声明
 
+    #region 枚举声明
+
+    /// <summary>
+    /// 枚举：控件属性（取值由COM服务器定义）
+    /// </summary>
+    public enum tagGC_PROPERTY
+    {
+    }
+
+    /// <summary>
+    /// 枚举：显示参数（取值由COM服务器定义）
+    /// </summary>
+    public enum tagGP_PARAMS
+    {
+    }
+
+    /// <summary>
+    /// 枚举：比例尺状态（取值由COM服务器定义）
+    /// </summary>
+    public enum tagGC_SCALESTATE
+    {
+    }
+
+    /// <summary>
+    /// 枚举：绘制元素（取值由COM服务器定义）
+    /// </summary>
+    public enum tagGC_DRAWELEMENT
+    {
+    }
+
+    /// <summary>
+    /// 枚举：通知代码（取值由COM服务器定义）
+    /// </summary>
+    public enum tagGC_NOTIFY_CODE
+    {
+    }
+
+    #endregion 枚举声明
+
     #region 函数接口定义
 
     [ComImport]
@@ -318,6 +357,113 @@ namespace VelsaRix
         void ClearScene();
     }
 
+    [ComVisible(false)]
+    public delegate void _ICMapGeoControlEvents_MouseActionEventHandler(
+        [In] int action, [In] int button, [In] int flags, [In] int x, [In] int y, [In] int data,
+        out int result);
+
+    [ComVisible(false)]
+    public delegate void _ICMapGeoControlEvents_SelfDrawEventHandler(
+        [In] int context, [In] int phase,
+        out int result);
+
+    [ComVisible(false)]
+    public delegate void _ICMapGeoControlEvents_ViewChangedEventHandler(
+        [In] int reason, [In] int left, [In] int top, [In] int right, [In] int bottom);
+
+    [ComVisible(false)]
+    public delegate void _ICMapGeoControlEvents_AntigroundingEventHandler(
+        [In] int status,
+        [MarshalAs(UnmanagedType.Struct)] ref object first,
+        [MarshalAs(UnmanagedType.Struct)] ref object second);
+
+    [ComVisible(false)]
+    public delegate void _ICMapGeoControlEvents_KeyActionEventHandler(
+        [In] int action, [In] int keyCode, [In] int flags,
+        out int result);
+
+    [ComVisible(false)]
+    public delegate void _ICMapGeoControlEvents_FrameActionEventHandler(
+        [In] int action, ref int x, ref int y,
+        out int result);
+
+    [ComVisible(false)]
+    public delegate void _ICMapGeoControlEvents_NotifyEventHandler(
+        [In] tagGC_NOTIFY_CODE code,
+        [MarshalAs(UnmanagedType.Struct)] ref object data);
+
+    /// <summary>
+    /// Event interface for chart control.
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [Guid("5381FAA0-AD39-11D2-9BAB-0080ADB76CD2")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICMapGeoControlEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void MouseAction(
+            [In] int action, [In] int button, [In] int flags, [In] int x, [In] int y, [In] int data,
+            ref int result);
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SelfDraw(
+            [In] int context, [In] int phase,
+            ref int result);
+
+        [DispId(3)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void ViewChanged(
+            [In] int reason, [In] int left, [In] int top, [In] int right, [In] int bottom);
+
+        [DispId(4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Antigrounding(
+            [In] int status,
+            [MarshalAs(UnmanagedType.Struct)] ref object first,
+            [MarshalAs(UnmanagedType.Struct)] ref object second);
+
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void KeyAction(
+            [In] int action, [In] int keyCode, [In] int flags,
+            ref int result);
+
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void FrameAction(
+            [In] int action, ref int x, ref int y,
+            ref int result);
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Notify(
+            [In] tagGC_NOTIFY_CODE code,
+            [MarshalAs(UnmanagedType.Struct)] ref object data);
+    }
+
+    [ComEventInterface(typeof(_ICMapGeoControlEvents), typeof(_ICMapGeoControlEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _ICMapGeoControlEvents_Event
+    {
+        event _ICMapGeoControlEvents_MouseActionEventHandler MouseAction;
+
+        event _ICMapGeoControlEvents_SelfDrawEventHandler SelfDraw;
+
+        event _ICMapGeoControlEvents_ViewChangedEventHandler ViewChanged;
+
+        event _ICMapGeoControlEvents_AntigroundingEventHandler Antigrounding;
+
+        event _ICMapGeoControlEvents_KeyActionEventHandler KeyAction;
+
+        event _ICMapGeoControlEvents_FrameActionEventHandler FrameAction;
+
+        event _ICMapGeoControlEvents_NotifyEventHandler Notify;
+    }
+
     /// <summary>
     /// 提供给Object Inspector的客户端接口
     /// </summary>
@@ -333,9 +479,45 @@ namespace VelsaRix
     }
 
     [ComVisible(false)]
+    public delegate void _ICMapObjectInspectorEvents_SelectObjectEventHandler(
+        [In] [MarshalAs(UnmanagedType.BStr)] string objectName);
+
+    /// <summary>
+    /// Object Inspector的事件接口
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [Guid("3BCAE4A5-DAFD-11D2-9BEF-0080ADB76CD2")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _ICMapObjectInspectorEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void SelectObject(
+            [In] [MarshalAs(UnmanagedType.BStr)] string objectName);
+    }
+
+    [ComEventInterface(typeof(_ICMapObjectInspectorEvents), typeof(_ICMapObjectInspectorEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _ICMapObjectInspectorEvents_Event
+    {
+        event _ICMapObjectInspectorEvents_SelectObjectEventHandler SelectObject;
+    }
+
+    [ComVisible(false)]
     public delegate void _ICMapCM93ManagerEvents_DataSetLoadStatusEventHandler(
         [In] [MarshalAs(UnmanagedType.Error)] int hrStatus,
         [In] ref Guid guidDataSet);
+
+    [ComVisible(false)]
+    public delegate void _ICMapCM93ManagerEvents_DisplayTypeChangedEventHandler(
+        [In] int type,
+        [In] [MarshalAs(UnmanagedType.BStr)] string MapViewName,
+        [In] [MarshalAs(UnmanagedType.BStr)] string PageName);
+
+    [ComVisible(false)]
+    public delegate void _ICMapCM93ManagerEvents_GDBListChangedEventHandler();
 
     /// <summary>
     /// Event interface for ecdis control.
@@ -378,6 +560,33 @@ namespace VelsaRix
         [DispId(3)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void Cancel();
+    }
+
+    [ComVisible(false)]
+    public delegate void _IFindInGeoDatabaseEvents_ActionEventHandler(
+        [In] int action, [In] int first, [In] int second);
+
+    /// <summary>
+    /// 查询事件接口
+    /// </summary>
+    [ComImport]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [Guid("71B4E622-4577-4B84-9DFE-1FEA86920345")]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _IFindInGeoDatabaseEvents
+    {
+        [DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        void Action(
+            [In] int action, [In] int first, [In] int second);
+    }
+
+    [ComEventInterface(typeof(_IFindInGeoDatabaseEvents), typeof(_IFindInGeoDatabaseEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IFindInGeoDatabaseEvents_Event
+    {
+        event _IFindInGeoDatabaseEvents_ActionEventHandler Action;
     }
 
     /// <summary>
@@ -448,6 +657,41 @@ namespace VelsaRix
     #endregion 函数接口定义
 
     #region 函数接口（可创建对象）
+
+    [ComImport]
+    [Guid("5381FA9E-AD39-11D2-9BAB-0080ADB76CD2")]
+    [CoClass(typeof(ZenriTixGeoControlClass))]
+    public interface ZenriTixGeoControl : ICMapGeoControl, _ICMapGeoControlEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("5381FA9E-AD39-11D2-9BAB-0080ADB76CD2")]
+    [CoClass(typeof(ZenriTixRCDSChartWindowClass))]
+    public interface ZenriTixRCDSChartWindow : ICMapGeoControl, _ICMapGeoControlEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("3BCAE4A3-DAFD-11D2-9BEF-0080ADB76CD2")]
+    [CoClass(typeof(ZenriTixObjectInspectorClass))]
+    public interface ZenriTixObjectInspector : ICMapObjectInspector, _ICMapObjectInspectorEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("61F10CBA-E07C-43D3-B829-A871D2512B70")]
+    [CoClass(typeof(FindInGeoDatabaseClass))]
+    public interface FindInGeoDatabase : IFindInGeoDatabase, _IFindInGeoDatabaseEvents_Event
+    {
+    }
+
+    [ComImport]
+    [Guid("8843F511-B09E-4d7f-9FA9-F9018940A401")]
+    [CoClass(typeof(RCDSProjection2Class))]
+    public interface RCDSProjection2 : IRCDSProjection2
+    {
+    }
 
     /// <summary>
     /// 需生成公共语言运行时可调用包装
