@@ -162,4 +162,58 @@ namespace VelsaRix {
             }
         }
     }
+    
+    internal sealed partial class _ICMapCM93ManagerEvents_EventProvider {
+        
+        event _ICMapCM93ManagerEvents_DisplayTypeChangedEventHandler _ICMapCM93ManagerEvents_Event.DisplayTypeChanged {
+            add {
+                this.add_DisplayTypeChanged(value);
+            }
+            remove {
+                this.remove_DisplayTypeChanged(value);
+            }
+        }
+        
+        event _ICMapCM93ManagerEvents_GDBListChangedEventHandler _ICMapCM93ManagerEvents_Event.GDBListChanged {
+            add {
+                this.add_GDBListChanged(value);
+            }
+            remove {
+                this.remove_GDBListChanged(value);
+            }
+        }
+        
+        event _ICMapCM93ManagerEvents_DataSetLoadStatusEventHandler _ICMapCM93ManagerEvents_Event.DataSetLoadStatus {
+            add {
+                this.add_DataSetLoadStatus(value);
+            }
+            remove {
+                this.remove_DataSetLoadStatus(value);
+            }
+        }
+        
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int tmp = this.m_aEventSinkHelpers.Count;
+                    int tmp2 = 0;
+                    if ((0 < tmp)) {
+                        do  {
+                            _ICMapCM93ManagerEvents_SinkHelper tmp3 = ((_ICMapCM93ManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                            this.m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                            tmp2 = (tmp2 + 1);
+                        }
+                        while ((tmp2 < tmp));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
 }

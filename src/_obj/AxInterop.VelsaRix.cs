@@ -726,4 +726,195 @@ namespace VelsaRix {
             this.m_DataSetLoadStatusDelegate = null;
         }
     }
+    
+    internal sealed partial class _ICMapCM93ManagerEvents_EventProvider : _ICMapCM93ManagerEvents_Event, System.IDisposable {
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+        
+        private void Init() {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Guid tmp2;
+            byte[] tmp3 = new byte[16];
+            tmp3[0] = 51;
+            tmp3[1] = 185;
+            tmp3[2] = 162;
+            tmp3[3] = 239;
+            tmp3[4] = 128;
+            tmp3[5] = 215;
+            tmp3[6] = 210;
+            tmp3[7] = 17;
+            tmp3[8] = 155;
+            tmp3[9] = 234;
+            tmp3[10] = 0;
+            tmp3[11] = 128;
+            tmp3[12] = 173;
+            tmp3[13] = 183;
+            tmp3[14] = 108;
+            tmp3[15] = 210;
+            tmp2 = new System.Guid(tmp3);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
+            this.m_ConnectionPoint = tmp;
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+        
+        public void add_DisplayTypeChanged(_ICMapCM93ManagerEvents_DisplayTypeChangedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _ICMapCM93ManagerEvents_SinkHelper tmp = new _ICMapCM93ManagerEvents_SinkHelper();
+                int tmp2 = 0;
+                this.m_ConnectionPoint.Advise(tmp, out tmp2);
+                tmp.m_dwCookie = tmp2;
+                tmp.m_DisplayTypeChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmp);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_DisplayTypeChanged(_ICMapCM93ManagerEvents_DisplayTypeChangedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int tmp = this.m_aEventSinkHelpers.Count;
+                    int tmp2 = 0;
+                    if ((0 < tmp)) {
+                        do  {
+                            _ICMapCM93ManagerEvents_SinkHelper tmp3 = ((_ICMapCM93ManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_DisplayTypeChangedDelegate != null) && tmp3.m_DisplayTypeChangedDelegate.Equals(handler))) {
+                                this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                                this.m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                if ((1 < tmp)) {
+                                    break;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            tmp2 = (tmp2 + 1);
+                        }
+                        while ((tmp2 < tmp));
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void add_GDBListChanged(_ICMapCM93ManagerEvents_GDBListChangedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _ICMapCM93ManagerEvents_SinkHelper tmp = new _ICMapCM93ManagerEvents_SinkHelper();
+                int tmp2 = 0;
+                this.m_ConnectionPoint.Advise(tmp, out tmp2);
+                tmp.m_dwCookie = tmp2;
+                tmp.m_GDBListChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmp);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_GDBListChanged(_ICMapCM93ManagerEvents_GDBListChangedEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int tmp = this.m_aEventSinkHelpers.Count;
+                    int tmp2 = 0;
+                    if ((0 < tmp)) {
+                        do  {
+                            _ICMapCM93ManagerEvents_SinkHelper tmp3 = ((_ICMapCM93ManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_GDBListChangedDelegate != null) && tmp3.m_GDBListChangedDelegate.Equals(handler))) {
+                                this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                                this.m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                if ((1 < tmp)) {
+                                    break;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            tmp2 = (tmp2 + 1);
+                        }
+                        while ((tmp2 < tmp));
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void add_DataSetLoadStatus(_ICMapCM93ManagerEvents_DataSetLoadStatusEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint == null)) {
+                    this.Init();
+                }
+                _ICMapCM93ManagerEvents_SinkHelper tmp = new _ICMapCM93ManagerEvents_SinkHelper();
+                int tmp2 = 0;
+                this.m_ConnectionPoint.Advise(tmp, out tmp2);
+                tmp.m_dwCookie = tmp2;
+                tmp.m_DataSetLoadStatusDelegate = handler;
+                this.m_aEventSinkHelpers.Add(tmp);
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public void remove_DataSetLoadStatus(_ICMapCM93ManagerEvents_DataSetLoadStatusEventHandler handler) {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_aEventSinkHelpers != null)) {
+                    int tmp = this.m_aEventSinkHelpers.Count;
+                    int tmp2 = 0;
+                    if ((0 < tmp)) {
+                        do  {
+                            _ICMapCM93ManagerEvents_SinkHelper tmp3 = ((_ICMapCM93ManagerEvents_SinkHelper)(this.m_aEventSinkHelpers[tmp2]));
+                            if (((tmp3.m_DataSetLoadStatusDelegate != null) && tmp3.m_DataSetLoadStatusDelegate.Equals(handler))) {
+                                this.m_aEventSinkHelpers.RemoveAt(tmp2);
+                                this.m_ConnectionPoint.Unadvise(tmp3.m_dwCookie);
+                                if ((1 < tmp)) {
+                                    break;
+                                }
+                                System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
+                                break;
+                            }
+                            tmp2 = (tmp2 + 1);
+                        }
+                        while ((tmp2 < tmp));
+                    }
+                }
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        public _ICMapCM93ManagerEvents_EventProvider(object source) {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(source));
+        }
+        
+        public void Dispose() {
+            this.Finalize();
+            System.GC.SuppressFinalize(this);
+        }
+    }
 }

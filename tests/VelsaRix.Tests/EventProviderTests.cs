@@ -120,6 +120,41 @@ public class EventProviderTests
     }
 
     [Fact]
+    public void CM93ManagerEventsReachTheirHandlers()
+    {
+        EventServer server = new EventServer(typeof(_ICMapCM93ManagerEvents));
+        _ICMapCM93ManagerEvents_Event events = server.Events<_ICMapCM93ManagerEvents_Event>();
+        List<string> got = new List<string>();
+        Guid loaded = Guid.NewGuid(), replaced = Guid.NewGuid();
+        _ICMapCM93ManagerEvents_DisplayTypeChangedEventHandler displayType = (type, mapViewName, pageName) =>
+            got.Add($"DisplayTypeChanged {type} {mapViewName} {pageName}");
+        _ICMapCM93ManagerEvents_GDBListChangedEventHandler gdbList = () => got.Add("GDBListChanged");
+        _ICMapCM93ManagerEvents_DataSetLoadStatusEventHandler loadStatus = (int hrStatus, ref Guid guidDataSet) =>
+        {
+            got.Add($"DataSetLoadStatus {hrStatus} {guidDataSet}");
+            guidDataSet = replaced;
+        };
+        events.DisplayTypeChanged += displayType;
+        events.GDBListChanged += gdbList;
+        events.DataSetLoadStatus += loadStatus;
+
+        Guid dataSet = loaded;
+        server.Raise<_ICMapCM93ManagerEvents>(sink =>
+        {
+            sink.DisplayTypeChanged(2, "Harbour view", "Page 1");
+            sink.GDBListChanged();
+            sink.DataSetLoadStatus(-2147467259, ref dataSet);
+        });
+
+        Assert.Equal(new[] { "DisplayTypeChanged 2 Harbour view Page 1", "GDBListChanged", $"DataSetLoadStatus -2147467259 {loaded}" }, got);
+        Assert.Equal(replaced, dataSet);
+        events.DisplayTypeChanged -= displayType;
+        events.GDBListChanged -= gdbList;
+        events.DataSetLoadStatus -= loadStatus;
+        Assert.Equal(0, server.Advised);
+    }
+
+    [Fact]
     public void RemovingHandlersUnadvisesOnlyTheirSinksAndReleasesTheConnectionPointWithTheLast()
     {
         EventServer server = new EventServer(typeof(_ICMapGeoControlEvents));
@@ -160,6 +195,8 @@ public class EventProviderTests
         _ICMapObjectInspectorEvents_Event inspectorEvents = inspector.Events<_ICMapObjectInspectorEvents_Event>();
         EventServer find = new EventServer(typeof(_IFindInGeoDatabaseEvents));
         _IFindInGeoDatabaseEvents_Event findEvents = find.Events<_IFindInGeoDatabaseEvents_Event>();
+        EventServer cm93 = new EventServer(typeof(_ICMapCM93ManagerEvents));
+        _ICMapCM93ManagerEvents_Event cm93Events = cm93.Events<_ICMapCM93ManagerEvents_Event>();
         ((IDisposable)chartEvents).Dispose();
 
         chartEvents.ViewChanged += (reason, left, top, right, bottom) => { };
@@ -167,11 +204,13 @@ public class EventProviderTests
         chartEvents.Notify += (tagGC_NOTIFY_CODE code, ref object data) => { };
         inspectorEvents.SelectObject += objectName => { };
         findEvents.Action += (action, first, second) => { };
+        cm93Events.GDBListChanged += () => { };
         ((IDisposable)chartEvents).Dispose();
         ((IDisposable)inspectorEvents).Dispose();
         ((IDisposable)findEvents).Dispose();
+        ((IDisposable)cm93Events).Dispose();
 
-        Assert.Equal(new[] { 0, 0, 0 }, new[] { chart.Advised, inspector.Advised, find.Advised });
+        Assert.Equal(new[] { 0, 0, 0, 0 }, new[] { chart.Advised, inspector.Advised, find.Advised, cm93.Advised });
         chartEvents.ViewChanged += (reason, left, top, right, bottom) => { };
         Assert.Equal(1, chart.Advised);
     }

@@ -544,6 +544,18 @@ namespace VelsaRix
         void DataSetLoadStatus([In] [MarshalAs(UnmanagedType.Error)] int hrStatus, [In] ref Guid guidDataSet);
     }
 
+    [ComEventInterface(typeof(_ICMapCM93ManagerEvents), typeof(_ICMapCM93ManagerEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _ICMapCM93ManagerEvents_Event
+    {
+        event _ICMapCM93ManagerEvents_DisplayTypeChangedEventHandler DisplayTypeChanged;
+
+        event _ICMapCM93ManagerEvents_GDBListChangedEventHandler GDBListChanged;
+
+        event _ICMapCM93ManagerEvents_DataSetLoadStatusEventHandler DataSetLoadStatus;
+    }
+
     /// <summary>
     /// 查询接口
     /// </summary>
