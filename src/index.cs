@@ -264,7 +264,8 @@ namespace VelsaRix {
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(41)]
-        public virtual extern void IsOnScreen(
+        [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.VariantBool)]
+        public virtual extern bool IsOnScreen(
             [System.Runtime.InteropServices.In] double Lat, 
             [System.Runtime.InteropServices.In] double Lon);
 

@@ -340,7 +340,8 @@ namespace VelsaRix
 
         [DispId(41)]
         [MethodImpl(MethodImplOptions.InternalCall)]
-        void IsOnScreen(
+        [return: MarshalAs(UnmanagedType.VariantBool)]
+        bool IsOnScreen(
             [In] double Lat, [In] double Lon);
 
         [DispId(42)]
