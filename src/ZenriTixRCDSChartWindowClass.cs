@@ -2,8 +2,8 @@ namespace VelsaRix {
     [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.ComSourceInterfaces("VelsaRix._ICMapGeoControlEvents\0\0")]
     [System.Runtime.InteropServices.Guid("1AB545B6-312C-4BF5-B8EF-A69E7F07DA9D")]
-    [System.Runtime.InteropServices.TypeLibType((short)2)]
-    [System.Runtime.InteropServices.ClassInterface((short)0)]
+    [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class ZenriTixRCDSChartWindowClass : ICMapGeoControl, ZenriTixRCDSChartWindow, _ICMapGeoControlEvents_Event, ICMapRCDSChartWindow {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialName]
